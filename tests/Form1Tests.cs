@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PrimeNumbers_test.Tests
+{
+	// One class: WinForms under Mono wants one thread, and xunit runs one class's tests in turn.
+	public class Form1Tests : IDisposable
+	{
+		private readonly Form1 form = new Form1();
+
+		public Form1Tests()
+		{
+			form.Show();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+		}
+
+		private string Run(Button button, NumericUpDown box, decimal value)
+		{
+			box.Value = value;
+			button.PerformClick();
+			return form.Label22.Text;
+		}
+
+		private decimal[] Listed()
+		{
+			return form.ListBox1.Items.Cast<object>().Select(Convert.ToDecimal).ToArray();
+		}
+
+		[Fact]
+		public void SieveTestsOneNumber()
+		{
+			Assert.Equal("prime", Run(form.Button4, form.NumericUpDown1, 97));
+			Assert.Equal(new decimal[] { 97 }, Listed());
+			Assert.Equal("composite", Run(form.Button4, form.NumericUpDown1, 91));
+		}
+
+		[Fact]
+		public void SieveListsPrimesUpToTheNumber()
+		{
+			Assert.Equal("all done", Run(form.Button5, form.NumericUpDown1, 30));
+			Assert.Equal(new decimal[] { 2, 3, 5, 7, 11, 13, 17, 19, 23, 29 }, Listed());
+		}
+
+		[Fact]
+		public void ClassicAlgorithmTestsOneNumber()
+		{
+			Assert.Equal("prime", Run(form.Button7, form.NumericUpDown1, 97));
+			Assert.Equal("composite", Run(form.Button7, form.NumericUpDown1, 91));
+		}
+
+		[Fact]
+		public void MersenneTestUsesTheListThenTrialDivision()
+		{
+			Assert.Equal("Mersenne prime", Run(form.Button1, form.NumericUpDown2, 31));
+			Assert.Equal("composite", Run(form.Button1, form.NumericUpDown2, 11));
+			Assert.Equal("Mersenne prime or pseudoprime", Run(form.Button1, form.NumericUpDown2, 82589939));
+		}
+
+		[Fact]
+		public void MersenneListingMatchesTheTest()
+		{
+			form.Button2.PerformClick();
+			decimal[] exponents = Listed();
+			Assert.Equal(51, exponents.Length);
+			Assert.Equal(2, exponents.First());
+			Assert.Equal(82589933, exponents.Last());
+			foreach (decimal p in exponents)
+				Assert.Equal("Mersenne prime", Run(form.Button1, form.NumericUpDown2, p));
+		}
+
+		[Fact]
+		public void ZeroAsksForTheNumber()
+		{
+			bool shown = false;
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+				{
+					shown = true;
+					box.Close();
+				}
+			};
+			timer.Start();
+			Run(form.Button4, form.NumericUpDown1, 0);
+			timer.Stop();
+			Assert.True(shown);
+			Assert.Empty(form.ListBox1.Items);
+		}
+	}
+}
