@@ -64,6 +64,7 @@ namespace PrimeNumbers_test
 					for (n = 2L; n <= jmax; n = checked(n + 1L))
 					{
 						// Checked once per outer pass, so Stop takes effect only between passes.
+						Application.DoEvents();
 						if (stoping)
 							return;
 						if (isPrime[checked((int)n)] == 0L)
@@ -130,6 +131,7 @@ namespace PrimeNumbers_test
 							isPrime[checked((int)i)] = decimal.One;
 						}
 					}
+					Application.DoEvents();
 					if (stoping)
 						return;
 				}
@@ -138,6 +140,7 @@ namespace PrimeNumbers_test
 				long mmax = m;
 				for (n = 2L; n <= mmax; n = checked(n + 1L))
 				{
+					Application.DoEvents();
 					if (stoping)
 						return;
 					if (decimal.Compare(isPrime[checked((int)n)], decimal.Zero) == 0)

@@ -93,5 +93,15 @@ namespace PrimeNumbers_test.Tests
 			Assert.True(shown);
 			Assert.Empty(form.ListBox1.Items);
 		}
+
+		[Fact]
+		public void StopEndsTheListingEarly()
+		{
+			form.NumericUpDown1.Value = 20000;
+			form.BeginInvoke((Action)form.Button6.PerformClick);
+			form.Button5.PerformClick();
+			Assert.NotEqual("all done", form.Label22.Text);
+			Assert.True(form.ListBox1.Items.Count < 2262);
+		}
 	}
 }
