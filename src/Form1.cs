@@ -264,7 +264,7 @@ namespace PrimeNumbers_test
 					else Label22.Text = "composite";
 					return;
 				}
-				else if (Decimal.Compare(n, 29341) > 0 & Decimal.Compare(n, 9999991) < 0)
+				else if (Decimal.Compare(n, 29341) > 0 & Decimal.Compare(n, 9999991) <= 0)
 				{
 					if (Decimal.Compare(n, 999999999999999999M) > 0)
 					{
@@ -292,9 +292,9 @@ namespace PrimeNumbers_test
 					// Each pass covers part of the remaining exponent r with its own doubling
 					// chain from 500, then multiplies that result into p. It repeats until no more
 					// than 500 of the exponent is left, which the final 2^r step handles.
-					do
+					r = ((n - 1) / 2) - j;
+					while (Decimal.Compare(r, 500) > 0)
 					{
-						r = ((n - 1) / 2) - j;
 						k = 500;
 						i = (decimal)(Math.Pow(2, 500) % Convert.ToDouble(n));
 						while (Decimal.Compare(k, r) < 0)
@@ -308,7 +308,7 @@ namespace PrimeNumbers_test
 						r = ((n - 1) / 2) - j;
 						p = p * i;
 						if (Decimal.Compare(p, n) > 0) p = Decimal.Remainder(p, n);
-					} while (Decimal.Compare(r, 500) > 0);
+					}
 					// w is 2^((n-1)/2) mod n. Result 1 is reported as "prime or pseudoprime", n -
 					// 1 as "prime", and anything in between as "composite".
 					var w = (decimal)((Convert.ToDouble(p) * Math.Pow(2, Convert.ToDouble(r))) % Convert.ToDouble(n));

@@ -103,5 +103,22 @@ namespace PrimeNumbers_test.Tests
 			Assert.NotEqual("all done", form.Label22.Text);
 			Assert.True(form.ListBox1.Items.Count < 2262);
 		}
+
+		[Theory]
+		[InlineData(13, "prime", false)]
+		[InlineData(91, "composite", false)]
+		[InlineData(341, "composite", false)]
+		[InlineData(17, "special prime or pseudoprime", true)]
+		[InlineData(31, "special prime or pseudoprime", true)]
+		[InlineData(23, "prime", true)]
+		[InlineData(7919, "prime", true)]
+		[InlineData(32003, "prime", true)]
+		[InlineData(9999991, "prime or pseudoprime", false)]
+		[InlineData(10000019, "prime", true)]
+		public void GalrilorTestTakesEachBranch(int n, string result, bool listed)
+		{
+			Assert.Equal(result, Run(form.Button3, form.NumericUpDown1, n));
+			Assert.Equal(listed, Listed().Contains(n));
+		}
 	}
 }
