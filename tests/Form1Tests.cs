@@ -8,10 +8,14 @@ namespace PrimeNumbers_test.Tests
 	// One class: WinForms under Mono wants one thread, and xunit runs one class's tests in turn.
 	public class Form1Tests : IDisposable
 	{
-		private readonly Form1 form = new Form1();
+		private readonly Form1 form;
 
+		// As Program.Main does. Under Mono this opens the lasting X connection first; a short one
+		// first would let Xvfb reset and drop the form's.
 		public Form1Tests()
 		{
+			Application.EnableVisualStyles();
+			form = new Form1();
 			form.Show();
 		}
 
