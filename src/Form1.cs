@@ -77,7 +77,7 @@ namespace PrimeNumbers_test
 							}
 						}
 					}
-					if (isPrime[checked((int)m)] == 0L)
+					if (isPrime[checked((int)m)] == 0L && m != 1)
 					{
 						Label22.Text = "prime";
 						ListBox1.Items.Add(m);
@@ -167,7 +167,7 @@ namespace PrimeNumbers_test
 
 		/// <summary>
 		/// Fermat-style check with base 2. Cheap filters run first, in this order: zero input, the
-		/// small primes, divisibility by 2 to 13, then a fixed list of composites that pass the
+		/// small primes, 1 and divisibility by 2 to 13, then a fixed list of composites that pass the
 		/// base-2 test. Only inputs that get past all of them reach the power computation.
 		/// </summary>
 		private void Button3_Click(object sender, EventArgs e)
@@ -184,7 +184,7 @@ namespace PrimeNumbers_test
 			{
 				Label22.Text = "prime"; return;
 			}
-			if (Decimal.Compare(Decimal.Remainder(n, 2), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 3), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 5), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 7), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 11), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 13), 0) == 0)
+			if (Decimal.Compare(n, 1) == 0 | Decimal.Compare(Decimal.Remainder(n, 2), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 3), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 5), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 7), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 11), 0) == 0 | Decimal.Compare(Decimal.Remainder(n, 13), 0) == 0)
 			{
 				Label22.Text = "composite"; return;
 			}
@@ -400,8 +400,8 @@ namespace PrimeNumbers_test
 			{
 				VB.Interaction.MsgBox("the number is out of range", VB.MsgBoxStyle.OkOnly); return;
 			}
-			// Even numbers and multiples of 5 are rejected at once, except 2 and 5 themselves.
-			if ((Decimal.Compare(Decimal.Remainder(n, 2), 0) == 0 & Decimal.Compare(n, 2) != 0) | (Decimal.Compare(Decimal.Remainder(n, 5), 0) == 0 & Decimal.Compare(n, 5) != 0))
+			// Even numbers and multiples of 5 are rejected at once, except 2 and 5 themselves, and so is 1.
+			if ((Decimal.Compare(Decimal.Remainder(n, 2), 0) == 0 & Decimal.Compare(n, 2) != 0) | (Decimal.Compare(Decimal.Remainder(n, 5), 0) == 0 & Decimal.Compare(n, 5) != 0) | Decimal.Compare(n, 1) == 0)
 			{
 				Label22.Text = "composite"; return;
 			}

@@ -109,6 +109,7 @@ namespace PrimeNumbers_test.Tests
 		}
 
 		[Theory]
+		[InlineData(1, "composite", false)]
 		[InlineData(13, "prime", false)]
 		[InlineData(91, "composite", false)]
 		[InlineData(341, "composite", false)]
