@@ -49,7 +49,7 @@ namespace PrimeNumbers_test
 			{
 				stoping = false;
 				Label22.Text = "wait";
-				var isPrime = new long[checked((int)m + 1)];
+				var isComposite = new long[checked((int)m + 1)];
 
 				// Even m other than 2 needs no sieve.
 				if (m % 2 == 0 && m != 2)
@@ -67,17 +67,17 @@ namespace PrimeNumbers_test
 						Application.DoEvents();
 						if (stoping)
 							return;
-						if (isPrime[checked((int)n)] == 0L)
+						if (isComposite[checked((int)n)] == 0L)
 						{
 							// Marking starts at n * n because smaller multiples of n already carry
 							// a mark from a smaller factor.
 							for (j = checked(n * n); j <= m; j = checked(j + n))
 							{
-								isPrime[checked((int)j)] = 1L;
+								isComposite[checked((int)j)] = 1L;
 							}
 						}
 					}
-					if (isPrime[checked((int)m)] == 0L && m != 1)
+					if (isComposite[checked((int)m)] == 0L && m != 1)
 					{
 						Label22.Text = "prime";
 						ListBox1.Items.Add(m);
@@ -120,15 +120,15 @@ namespace PrimeNumbers_test
 			}
 			else
 			{
-				var isPrime = new decimal[checked((int)m + 1)];
+				var isComposite = new decimal[checked((int)m + 1)];
 				long jmax = checked((long)Math.Round(Math.Sqrt(m)));
 				for (n = 2L; n <= jmax; n = checked(n + 1L))
 				{
-					if (decimal.Compare(isPrime[checked((int)n)], decimal.Zero) == 0)
+					if (decimal.Compare(isComposite[checked((int)n)], decimal.Zero) == 0)
 					{
 						for (i = checked(n * n); i <= m; i = checked(i + n))
 						{
-							isPrime[checked((int)i)] = decimal.One;
+							isComposite[checked((int)i)] = decimal.One;
 						}
 					}
 					Application.DoEvents();
@@ -143,7 +143,7 @@ namespace PrimeNumbers_test
 					Application.DoEvents();
 					if (stoping)
 						return;
-					if (decimal.Compare(isPrime[checked((int)n)], decimal.Zero) == 0)
+					if (decimal.Compare(isComposite[checked((int)n)], decimal.Zero) == 0)
 					{
 						ListBox1.Items.Add(n);
 					}
@@ -613,15 +613,15 @@ namespace PrimeNumbers_test
 			}
 			else
 			{
-				var isPrime = new long[checked((int)m + 1)];
+				var isComposite = new long[checked((int)m + 1)];
 				long jmax = checked((long)Math.Round(Math.Sqrt(m)));
 				for (n = 2L; n <= jmax; n = checked(n + 1L))
 				{
-					if (isPrime[checked((int)n)] == 0L)
+					if (isComposite[checked((int)n)] == 0L)
 					{
 						for (i = checked(n * n); i <= m; i = checked(i + n))
 						{
-							isPrime[checked((int)i)] = 1L;
+							isComposite[checked((int)i)] = 1L;
 						}
 					}
 					if (stoping)
@@ -636,7 +636,7 @@ namespace PrimeNumbers_test
 						if (n % 2 == 0 | n % 3 == 0 | n % 5 == 0 | n % 7 == 0 | n % 11 == 0 | n % 13 == 0) { }
 						else
 						{
-							if (isPrime[checked((int)n)] == 0L) { }
+							if (isComposite[checked((int)n)] == 0L) { }
 							else ListBox1.Items.Add(n);
 						}
 				}
