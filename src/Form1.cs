@@ -41,7 +41,7 @@ namespace PrimeNumbers_test
 			{
 				VB.Interaction.MsgBox("Enter the number", VB.MsgBoxStyle.OkOnly);
 			}
-			else if (decimal.Compare(NumericUpDown1.Value, (decimal)(99999999L)) > 0)
+			else if (decimal.Compare(NumericUpDown1.Value, 99999999) > 0)
 			{
 				VB.Interaction.MsgBox("the number is out of range", VB.MsgBoxStyle.OkOnly);
 			}
@@ -49,7 +49,7 @@ namespace PrimeNumbers_test
 			{
 				stoping = false;
 				Label22.Text = "wait";
-				var isComposite = new long[checked((int)m + 1)];
+				var isComposite = new long[m + 1];
 
 				// Even m other than 2 needs no sieve.
 				if (m % 2 == 0 && m != 2)
@@ -67,17 +67,17 @@ namespace PrimeNumbers_test
 						Application.DoEvents();
 						if (stoping)
 							return;
-						if (isComposite[checked((int)n)] == 0L)
+						if (isComposite[n] == 0L)
 						{
 							// Marking starts at n * n because smaller multiples of n already carry
 							// a mark from a smaller factor.
 							for (j = checked(n * n); j <= m; j = checked(j + n))
 							{
-								isComposite[checked((int)j)] = 1L;
+								isComposite[j] = 1L;
 							}
 						}
 					}
-					if (isComposite[checked((int)m)] == 0L && m != 1)
+					if (isComposite[m] == 0L && m != 1)
 					{
 						Label22.Text = "prime";
 						ListBox1.Items.Add(m);
@@ -114,21 +114,21 @@ namespace PrimeNumbers_test
 			{
 				VB.Interaction.MsgBox("Enter the number", VB.MsgBoxStyle.OkOnly);
 			}
-			else if (decimal.Compare(NumericUpDown1.Value, (decimal)(999999L)) > 0)
+			else if (decimal.Compare(NumericUpDown1.Value, 999999) > 0)
 			{
 				VB.Interaction.MsgBox("the number is out of range", VB.MsgBoxStyle.OkOnly);
 			}
 			else
 			{
-				var isComposite = new decimal[checked((int)m + 1)];
+				var isComposite = new decimal[m + 1];
 				long jmax = checked((long)Math.Round(Math.Sqrt(m)));
 				for (n = 2L; n <= jmax; n = checked(n + 1L))
 				{
-					if (decimal.Compare(isComposite[checked((int)n)], decimal.Zero) == 0)
+					if (decimal.Compare(isComposite[n], decimal.Zero) == 0)
 					{
 						for (i = checked(n * n); i <= m; i = checked(i + n))
 						{
-							isComposite[checked((int)i)] = decimal.One;
+							isComposite[i] = decimal.One;
 						}
 					}
 					Application.DoEvents();
@@ -137,13 +137,12 @@ namespace PrimeNumbers_test
 				}
 				// The listing pass also checks the stop flag, so a long listing can end early with
 				// partial results.
-				long mmax = m;
-				for (n = 2L; n <= mmax; n = checked(n + 1L))
+				for (n = 2L; n <= m; n = checked(n + 1L))
 				{
 					Application.DoEvents();
 					if (stoping)
 						return;
-					if (decimal.Compare(isComposite[checked((int)n)], decimal.Zero) == 0)
+					if (decimal.Compare(isComposite[n], decimal.Zero) == 0)
 					{
 						ListBox1.Items.Add(n);
 					}
@@ -249,8 +248,8 @@ namespace PrimeNumbers_test
 					// is 2^500 mod n. Each loop pass multiplies by the same fixed factor, and a
 					// final 2^r covers the exponent that is left.
 					p = (decimal)(Math.Pow(2, 500) % Convert.ToDouble(n));
-					decimal jmin = 2, jmax = VB.Conversion.Int((n - 1) / 1000), jlast = 0;
-					for (j = jmin; j <= jmax; jlast = j, j = j + 1)
+					decimal jmax = VB.Conversion.Int((n - 1) / 1000), jlast = 0;
+					for (j = 2; j <= jmax; jlast = j, j = j + 1)
 					{
 						p = (decimal)(Convert.ToDouble(p) * 3.273390607896142E+150 % Convert.ToDouble(n));
 					}
@@ -607,28 +606,27 @@ namespace PrimeNumbers_test
 			{
 				VB.Interaction.MsgBox("Enter the number", VB.MsgBoxStyle.OkOnly);
 			}
-			else if (decimal.Compare(NumericUpDown1.Value, (decimal)(99999999L)) > 0)
+			else if (decimal.Compare(NumericUpDown1.Value, 99999999) > 0)
 			{
 				VB.Interaction.MsgBox("the number is out of range", VB.MsgBoxStyle.OkOnly);
 			}
 			else
 			{
-				var isComposite = new long[checked((int)m + 1)];
+				var isComposite = new long[m + 1];
 				long jmax = checked((long)Math.Round(Math.Sqrt(m)));
 				for (n = 2L; n <= jmax; n = checked(n + 1L))
 				{
-					if (isComposite[checked((int)n)] == 0L)
+					if (isComposite[n] == 0L)
 					{
 						for (i = checked(n * n); i <= m; i = checked(i + n))
 						{
-							isComposite[checked((int)i)] = 1L;
+							isComposite[i] = 1L;
 						}
 					}
 					if (stoping)
 						return;
 				}
-				long mmax = m;
-				for (n = 2L; n <= mmax; n = checked(n + 1L))
+				for (n = 2L; n <= m; n = checked(n + 1L))
 				{
 					if (stoping)
 						return;
@@ -636,7 +634,7 @@ namespace PrimeNumbers_test
 						if (n % 2 == 0 | n % 3 == 0 | n % 5 == 0 | n % 7 == 0 | n % 11 == 0 | n % 13 == 0) { }
 						else
 						{
-							if (isComposite[checked((int)n)] == 0L) { }
+							if (isComposite[n] == 0L) { }
 							else ListBox1.Items.Add(n);
 						}
 				}
